@@ -1,0 +1,10 @@
+/*
+ * One choice of PowerOfAttornyList; the list fills it in its constructor.
+ */
+namespace Model
+{
+    public class PowerOfAttorny
+    {
+        public string POA { get; set; }
+    }
+}
