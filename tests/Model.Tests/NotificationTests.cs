@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Model;
@@ -32,41 +33,37 @@ public class NotificationTests
         Assert.Equal("Timeout", config.cKey);
     }
 
+    // NSelect raises once per real change; while the class's static flag is off it raises
+    // nothing, yet the value is kept.
+    static void AssertGatedNSelect(INotifyPropertyChanged row, Action<bool> select, Func<bool> selected, Action<bool> allow)
+    {
+        var names = Listen(row);
+        select(true);
+        select(true);
+        Assert.Equal(new[] { "NSelect" }, names);
+
+        allow(false);
+        try
+        {
+            select(false);
+            Assert.False(selected());
+            Assert.Single(names);
+        }
+        finally { allow(true); }
+    }
+
     [Fact]
     public void RmscatlookupNSelectRaisesOncePerChangeAndNotWhileOff()
     {
         var row = new rmscatlookup();
-        var names = Listen(row);
-        row.NSelect = true;
-        row.NSelect = true;
-        Assert.Equal(new[] { "NSelect" }, names);
-
-        rmscatlookup.AllowRaisePropertyChangedEvents = false;
-        try
-        {
-            row.NSelect = false;
-            Assert.False(row.NSelect);
-            Assert.Single(names);
-        }
-        finally { rmscatlookup.AllowRaisePropertyChangedEvents = true; }
+        AssertGatedNSelect(row, v => row.NSelect = v, () => row.NSelect, v => rmscatlookup.AllowRaisePropertyChangedEvents = v);
     }
 
     [Fact]
     public void ClientListQtrNSelectUsesTheViewModelBase()
     {
         var row = new getClientListQTR();
-        var names = Listen(row);
-        row.NSelect = true;
-        Assert.Equal(new[] { "NSelect" }, names);
-
-        getClientListQTR.AllowRaisePropertyChangedEvents = false;
-        try
-        {
-            row.NSelect = false;
-            Assert.False(row.NSelect);
-            Assert.Single(names);
-        }
-        finally { getClientListQTR.AllowRaisePropertyChangedEvents = true; }
+        AssertGatedNSelect(row, v => row.NSelect = v, () => row.NSelect, v => getClientListQTR.AllowRaisePropertyChangedEvents = v);
     }
 
     [Fact]
