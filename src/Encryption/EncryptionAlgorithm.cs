@@ -12,44 +12,44 @@ namespace Model.Encryption
 
         public static string Encrypt<T>(string value) where T : System.Security.Cryptography.SymmetricAlgorithm, new()
         {
-            System.Security.Cryptography.DeriveBytes rgb = new System.Security.Cryptography.Rfc2898DeriveBytes(PASS, Encoding.Unicode.GetBytes(SALT));
-            System.Security.Cryptography.SymmetricAlgorithm algorithm = new T();
-
-            var rgbKey = rgb.GetBytes(algorithm.KeySize >> 3);
-            var rgbIV = rgb.GetBytes(algorithm.BlockSize >> 3);
-
-            System.Security.Cryptography.ICryptoTransform transform = algorithm.CreateEncryptor(rgbKey, rgbIV);
-
-            using (System.IO.MemoryStream buffer = new System.IO.MemoryStream())
+            using (System.Security.Cryptography.DeriveBytes rgb = new System.Security.Cryptography.Rfc2898DeriveBytes(PASS, Encoding.Unicode.GetBytes(SALT)))
+            using (System.Security.Cryptography.SymmetricAlgorithm algorithm = new T())
             {
-                using (System.Security.Cryptography.CryptoStream stream = new System.Security.Cryptography.CryptoStream(buffer, transform, System.Security.Cryptography.CryptoStreamMode.Write))
+                var rgbKey = rgb.GetBytes(algorithm.KeySize >> 3);
+                var rgbIV = rgb.GetBytes(algorithm.BlockSize >> 3);
+
+                using (System.Security.Cryptography.ICryptoTransform transform = algorithm.CreateEncryptor(rgbKey, rgbIV))
+                using (System.IO.MemoryStream buffer = new System.IO.MemoryStream())
                 {
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(stream, Encoding.Unicode))
+                    using (System.Security.Cryptography.CryptoStream stream = new System.Security.Cryptography.CryptoStream(buffer, transform, System.Security.Cryptography.CryptoStreamMode.Write))
                     {
-                        writer.Write(value);
+                        using (System.IO.StreamWriter writer = new System.IO.StreamWriter(stream, Encoding.Unicode))
+                        {
+                            writer.Write(value);
+                        }
                     }
+                    return Convert.ToBase64String(buffer.ToArray());
                 }
-                return Convert.ToBase64String(buffer.ToArray());
             }
         }
 
         public static string Decrypt<T>(string text) where T : System.Security.Cryptography.SymmetricAlgorithm, new()
         {
-            System.Security.Cryptography.DeriveBytes rgb = new System.Security.Cryptography.Rfc2898DeriveBytes(PASS, Encoding.Unicode.GetBytes(SALT));
-            System.Security.Cryptography.SymmetricAlgorithm algorithm = new T();
-
-            var rgbKey = rgb.GetBytes(algorithm.KeySize >> 3);
-            var rgbIV = rgb.GetBytes(algorithm.BlockSize >> 3);
-
-            System.Security.Cryptography.ICryptoTransform transform = algorithm.CreateDecryptor(rgbKey, rgbIV);
-
-            using (System.IO.MemoryStream buffer = new System.IO.MemoryStream(Convert.FromBase64String(text)))
+            using (System.Security.Cryptography.DeriveBytes rgb = new System.Security.Cryptography.Rfc2898DeriveBytes(PASS, Encoding.Unicode.GetBytes(SALT)))
+            using (System.Security.Cryptography.SymmetricAlgorithm algorithm = new T())
             {
-                using (System.Security.Cryptography.CryptoStream stream = new System.Security.Cryptography.CryptoStream(buffer, transform, System.Security.Cryptography.CryptoStreamMode.Read))
+                var rgbKey = rgb.GetBytes(algorithm.KeySize >> 3);
+                var rgbIV = rgb.GetBytes(algorithm.BlockSize >> 3);
+
+                using (System.Security.Cryptography.ICryptoTransform transform = algorithm.CreateDecryptor(rgbKey, rgbIV))
+                using (System.IO.MemoryStream buffer = new System.IO.MemoryStream(Convert.FromBase64String(text)))
                 {
-                    using (System.IO.StreamReader reader = new System.IO.StreamReader(stream, Encoding.Unicode))
+                    using (System.Security.Cryptography.CryptoStream stream = new System.Security.Cryptography.CryptoStream(buffer, transform, System.Security.Cryptography.CryptoStreamMode.Read))
                     {
-                        return reader.ReadToEnd();
+                        using (System.IO.StreamReader reader = new System.IO.StreamReader(stream, Encoding.Unicode))
+                        {
+                            return reader.ReadToEnd();
+                        }
                     }
                 }
             }
