@@ -1,8 +1,8 @@
 namespace Model
 {
     /// <summary>
-    /// Raises change notices by hand rather than through ModelBase. Only MyPageStatus raises one,
-    /// so a new MyTitle is not pushed to bound views.
+    /// Raises change notices by hand rather than through ModelBase. MyTitle and MyPageStatus each
+    /// raise one, so new values are pushed to bound views.
     /// </summary>
     public class MyTabSignal : System.ComponentModel.INotifyPropertyChanged
     {
@@ -14,7 +14,7 @@ namespace Model
         public string MyTitle
         {
             get { return this._MyTitle; }
-            set { this._MyTitle = value; }
+            set { this._MyTitle = value; NotifyPropertyChanged("MyTitle"); }
         }
         public PageStatus MyPageStatus
         {

@@ -88,13 +88,13 @@ public class NotificationTests
     }
 
     [Fact]
-    public void TabSignalRaisesOnlyForPageStatus()
+    public void TabSignalRaisesForTitleAndPageStatus()
     {
         var tab = new MyTabSignal();
         var names = Listen(tab);
         tab.MyTitle = "Ledger";
         tab.MyPageStatus = PageStatus.None;
-        Assert.Equal(new[] { "MyPageStatus" }, names);
+        Assert.Equal(new[] { "MyTitle", "MyPageStatus" }, names);
     }
 
     [Fact]
