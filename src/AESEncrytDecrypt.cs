@@ -104,6 +104,7 @@ namespace Model
                     finally
                     {
                         if (msDecrypt != null) ((IDisposable)msDecrypt).Dispose();
+                        decryptor.Dispose();
                     }
                 }
                 finally
@@ -160,6 +161,7 @@ namespace Model
                 finally
                 {
                     if (msEncrypt != null) ((IDisposable)msEncrypt).Dispose();
+                    encryptor.Dispose();
                 }
             }
             finally
