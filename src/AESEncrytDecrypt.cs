@@ -93,23 +93,23 @@ namespace Model
                             }
                             finally
                             {
-                                if (srDecrypt != null) ((IDisposable)srDecrypt).Dispose();
+                                if (srDecrypt != null) srDecrypt.Dispose();
                             }
                         }
                         finally
                         {
-                            if (csDecrypt != null) ((IDisposable)csDecrypt).Dispose();
+                            if (csDecrypt != null) csDecrypt.Dispose();
                         }
                     }
                     finally
                     {
-                        if (msDecrypt != null) ((IDisposable)msDecrypt).Dispose();
+                        if (msDecrypt != null) msDecrypt.Dispose();
                         decryptor.Dispose();
                     }
                 }
                 finally
                 {
-                    if (rijAlg != null) ((IDisposable)rijAlg).Dispose();
+                    if (rijAlg != null) rijAlg.Dispose();
                 }
             }
             catch (Exception ex)
@@ -149,24 +149,24 @@ namespace Model
                         }
                         finally
                         {
-                            if (swEncrypt != null) ((IDisposable)swEncrypt).Dispose();
+                            if (swEncrypt != null) swEncrypt.Dispose();
                         }
                         encrypted = msEncrypt.ToArray();
                     }
                     finally
                     {
-                        if (csEncrypt != null) ((IDisposable)csEncrypt).Dispose();
+                        if (csEncrypt != null) csEncrypt.Dispose();
                     }
                 }
                 finally
                 {
-                    if (msEncrypt != null) ((IDisposable)msEncrypt).Dispose();
+                    if (msEncrypt != null) msEncrypt.Dispose();
                     encryptor.Dispose();
                 }
             }
             finally
             {
-                if (rijAlg != null) ((IDisposable)rijAlg).Dispose();
+                if (rijAlg != null) rijAlg.Dispose();
             }
             return encrypted;
         }
